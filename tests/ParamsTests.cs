@@ -1,0 +1,13 @@
+using System;
+using System.Linq;
+using Clients.SailPlay.Params;
+using Newtonsoft.Json;
+using Xunit;
+
+public class ParamsTests
+{
+    [Fact]
+    public void UserIdParamIsWrittenByWireName() =>
+        Assert.Equal(new[] { "\"user_phone\"", "\"origin_user_id\"" },
+            Enum.GetValues<UserIdParam>().Select(p => JsonConvert.SerializeObject(p)));
+}
